@@ -50,6 +50,10 @@ public class houseadnew : MonoBehaviour{
 		yield return www;
 
 		string[] arr=www.text.Split(new string[]{"-vg-"},System.StringSplitOptions.None);
+		www.Dispose();
+		if(arr.Length<3){
+			yield break;
+		}
 		bannerurl=arr[1].ToString();
 		www=new WWW (arr[2].ToString());
 		

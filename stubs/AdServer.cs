@@ -12,7 +12,7 @@ public static class AdServer {
 				HttpListenerContext context = listener.GetContext();
 				string path = context.Request.Url.AbsolutePath;
 				byte[] body = path == "/banner.png" ? banner : Encoding.UTF8.GetBytes(path == "/click" ? link
-					: path == "/md.request.php" ? "1-vg-http://ads.example/click?id=1-vg-http://ads.example/banner.png" : "");
+					: path == "/md.request.php" && link != "" ? "1-vg-http://ads.example/click?id=1-vg-http://ads.example/banner.png" : "");
 				if(body.Length == 0) context.Response.StatusCode = 404;
 				context.Response.Close(body, true);
 			}

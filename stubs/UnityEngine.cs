@@ -58,8 +58,13 @@ namespace UnityEngine {
 	public class WWW {
 		public string text;
 		public WWW(string url){
-			text = new HttpClient().GetStringAsync(url).Result;
+			try{
+				text = new HttpClient().GetStringAsync(url).Result;
+			}catch(Exception){
+				text = "";
+			}
 		}
 		public void LoadImageIntoTexture(Texture2D texture){}
+		public void Dispose(){}
 	}
 }
