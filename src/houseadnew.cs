@@ -63,10 +63,8 @@ public class houseadnew : MonoBehaviour{
 		
 		
 		print("start "+Screen.width);
-		 float ratioscale=1;
 		newObjectWidth = bwidth ;
 		newObjectHeight = bheight;
-		Vector3 scale=new Vector3(Screen.width/800,Screen.height/600,1);
 		
 		loadedinfo=true;
 		print("loadbanner");

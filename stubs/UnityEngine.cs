@@ -44,11 +44,8 @@ namespace UnityEngine {
 		public Texture mainTexture;
 	}
 	public class Shader {}
-	public struct Vector3 {
-		public Vector3(float x, float y, float z){}
-	}
 	public static class Screen {
-		public static int width = 800, height = 600;
+		public static int width = 800;
 	}
 	public static class Application {
 		public static void OpenURL(string url){
