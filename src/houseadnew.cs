@@ -54,8 +54,8 @@ public class houseadnew : MonoBehaviour{
 		if(arr.Length<3){
 			yield break;
 		}
-		bannerurl=arr[1].ToString();
-		www=new WWW (arr[2].ToString());
+		bannerurl=arr[1];
+		www=new WWW (arr[2]);
 		
 			bannerimg = new Texture2D (300, 250, TextureFormat.ARGB32, false);
 		yield return www;
